@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Text.Json;
+using Domain.DTOs.Banco;
+using Domain.DTOs.CapitalInversion;
+using Xunit;
+
+public class DTOTests
+{
+    static bool Valida<T>(string json, out T dto)
+    {
+        dto = JsonSerializer.Deserialize<T>(json);
+        return Validator.TryValidateObject(dto, new ValidationContext(dto), new List<ValidationResult>(), true);
+    }
+
+    [Fact]
+    public void Banco()
+    {
+        Assert.False(Valida<BancoDTOCreate>("{}", out _));
+        Assert.True(Valida<BancoDTOEdit>("""{"Nombre":"BCP","Estado":true,"FechaModificacion":"2000-01-01T00:00:00Z"}""", out var edit));
+        Assert.True(DateTimeOffset.UtcNow - edit.FechaModificacion < TimeSpan.FromMinutes(1));
+    }
+
+    [Fact]
+    public void Vista()
+    {
+        var json = JsonSerializer.Serialize(new CapitalInversionDTOView { RubroInversion = 15000, NombreEmpresaMaestra = "Norte" });
+        Assert.Contains("\"RubroInversion\":15000", json);
+        Assert.Contains("\"NombreEmpresaMaestra\":\"Norte\"", json);
+    }
+}
