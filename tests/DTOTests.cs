@@ -29,4 +29,12 @@ public class DTOTests
         Assert.Contains("\"RubroInversion\":15000", json);
         Assert.Contains("\"NombreEmpresaMaestra\":\"Norte\"", json);
     }
+
+    [Fact]
+    public void InversionSinRubro()
+    {
+        var body = """{"NombreInversor":"Ana","DetalleInversion":"Local","FuenteIngresoProveedor":"Banco","Estado":true}""";
+        Assert.False(Valida<CapitalInversionDTOEdit>(body, out _));
+        Assert.True(Valida<CapitalInversionDTOEdit>(body.Replace("{", "{\"RubroInversion\":15000,"), out _));
+    }
 }

@@ -12,12 +12,8 @@ namespace Domain.DTOs.CapitalInversion
         [Required]
         public string NombreInversor { get; set; }
 
-        /// <summary>
-        /// Value-type fields always hold a value, so Required never rejects them; an omitted amount
-        /// binds as zero and passes.
-        /// </summary>
         [Required]
-        public decimal RubroInversion { get; set; }
+        public decimal? RubroInversion { get; set; }
 
         [Required]
         public string DetalleInversion { get; set; }
